@@ -358,10 +358,8 @@ namespace TicTacToeGame
                 XwinsLbl.Text = XwinsLbl.Text.Replace((xwins - 1).ToString(), xwins.ToString());
 
                 round++;
-                // Only the last character is treated as the count. "Rounds: 4" with round 5
-                // becomes "Rounds: 5". When the last digit also appears earlier in the text, each
-                // of those occurrences is replaced too.
-                roundsLbl.Text = roundsLbl.Text.Replace(roundsLbl.Text[roundsLbl.Text.Length - 1].ToString(), round.ToString());
+                // The old round count is swapped for the new one, as for the wins above.
+                roundsLbl.Text = roundsLbl.Text.Replace((round - 1).ToString(), round.ToString());
 
                 return true;
             }
@@ -414,7 +412,7 @@ namespace TicTacToeGame
                 OwinsLbl.Text = OwinsLbl.Text.Replace((owins - 1).ToString(), owins.ToString());
 
                 round++;
-                roundsLbl.Text = roundsLbl.Text.Replace(roundsLbl.Text[roundsLbl.Text.Length - 1].ToString(), round.ToString());
+                roundsLbl.Text = roundsLbl.Text.Replace((round - 1).ToString(), round.ToString());
 
                 return true;
             }
@@ -449,7 +447,7 @@ namespace TicTacToeGame
                 statusLbl.Location = new Point(114, 284);
 
                 round++;
-                roundsLbl.Text = roundsLbl.Text.Replace(roundsLbl.Text[roundsLbl.Text.Length - 1].ToString(), round.ToString());
+                roundsLbl.Text = roundsLbl.Text.Replace((round - 1).ToString(), round.ToString());
 
                 return true;
             }
@@ -583,13 +581,13 @@ namespace TicTacToeGame
 
             ClearGameTable();
 
+            // Each score's count becomes 0, e.g. " X wins: 12" becomes " X wins: 0".
+            XwinsLbl.Text = XwinsLbl.Text.Replace(xwins.ToString(), "0");
             xwins = 0;
-            // Each score's last character becomes 0, e.g. " X wins: 7" becomes " X wins: 0".
-            XwinsLbl.Text = XwinsLbl.Text.Replace(XwinsLbl.Text[XwinsLbl.Text.Length - 1].ToString(), xwins.ToString());
+            OwinsLbl.Text = OwinsLbl.Text.Replace(owins.ToString(), "0");
             owins = 0;
-            OwinsLbl.Text = OwinsLbl.Text.Replace(OwinsLbl.Text[OwinsLbl.Text.Length - 1].ToString(), owins.ToString());
+            roundsLbl.Text = roundsLbl.Text.Replace(round.ToString(), "0");
             round = 0;
-            roundsLbl.Text = roundsLbl.Text.Replace(roundsLbl.Text[roundsLbl.Text.Length - 1].ToString(), round.ToString());
         }
 
         private void backArrowBtn_Click(object sender, EventArgs e)
