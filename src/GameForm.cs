@@ -27,14 +27,19 @@ namespace TicTacToeGame
         [DllImport("Gdi32.dll", EntryPoint = "CreateRoundRectRgn")]
         private static extern IntPtr CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse);
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public GameForm()
         {
             InitializeComponent();
             FormBorderStyle = FormBorderStyle.None;
             // The region is built from Width and Height, so it must come after InitializeComponent
             // has sized the form. The 20 by 20 ellipse rounds each corner. Resizing the form later
-            // keeps this fixed shape.
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            // keeps this fixed shape. FromHrgn copies the region, so the native one is deleted.
+            IntPtr roundRegion = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            Region = Region.FromHrgn(roundRegion);
+            DeleteObject(roundRegion);
         }
 
         private void GameForm_Load(object sender, EventArgs e)

@@ -1,7 +1,8 @@
-/* Stand-in for Windows' Gdi32.dll off Windows: only CreateRoundRectRgn, which GameForm calls.
+/* Stand-in for Windows' Gdi32.dll off Windows: only CreateRoundRectRgn and DeleteObject, which
+   GameForm calls.
    Mono loads it as libGdi32.so for DllImport("Gdi32.dll"). Under libgdiplus the handle that
    Region.FromHrgn takes is a GpRegion pointer, so the rounded rectangle is built as a libgdiplus
-   region from a path of four corner arcs. */
+   region from a path of four corner arcs, and DeleteObject frees such a region. */
 
 typedef void GpPath;
 typedef void GpRegion;
@@ -11,6 +12,7 @@ int GdipAddPathArc(GpPath *path, float x, float y, float width, float height, fl
 int GdipClosePathFigure(GpPath *path);
 int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 int GdipDeletePath(GpPath *path);
+int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthEllipse, int heightEllipse)
 {
@@ -28,4 +30,9 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthElli
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(void *object)
+{
+    return GdipDeleteRegion(object) == 0;
 }
