@@ -315,9 +315,9 @@ namespace TicTacToeGame
                 // the status label shows over the board.
                 ClearGameTable();
 
-                foreach (Control column in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    Button button = column as Button;
+                    Button button = control as Button;
 
                     if(button != null)
                     {
@@ -372,9 +372,9 @@ namespace TicTacToeGame
             {
                 ClearGameTable();
 
-                foreach (Control column in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    Button button = column as Button;
+                    Button button = control as Button;
 
                     if (button != null)
                     {
@@ -425,9 +425,9 @@ namespace TicTacToeGame
             {
                 ClearGameTable();
 
-                foreach (Control column in this.Controls)
+                foreach (Control control in this.Controls)
                 {
-                    Button button = column as Button;
+                    Button button = control as Button;
 
                     if (button != null)
                     {
@@ -467,9 +467,9 @@ namespace TicTacToeGame
             statusLbl.Visible = false;
             turnLbl.Visible = true;
 
-            foreach (Control column in this.Controls)
+            foreach (Control control in this.Controls)
             {
-                Button button = column as Button;
+                Button button = control as Button;
 
                 if (button != null)
                 {
@@ -512,18 +512,18 @@ namespace TicTacToeGame
                 case "BlackWhite":
                     theme = "Colored";
 
-                    foreach (Control column in this.Controls)
+                    foreach (Control control in this.Controls)
                     {
-                        Label cell = column as Label;
+                        Label label = control as Label;
 
                         // turnLbl keeps its existing colour in the Colored theme. Every other
                         // label becomes blue.
-                        if(cell != null && cell.Name != "turnLbl")
+                        if(label != null && label.Name != "turnLbl")
                         {
-                            cell.ForeColor = Color.FromArgb(100, 149, 237);
+                            label.ForeColor = Color.FromArgb(100, 149, 237);
                         }
 
-                        Button button = column as Button;
+                        Button button = control as Button;
 
                         // Name.Contains("pos") limits recolouring to the grid cells. Empty cells
                         // keep their previous colour in the Colored theme.
@@ -543,16 +543,16 @@ namespace TicTacToeGame
                 case "Colored":
                     theme = "BlackWhite";
 
-                    foreach (Control column in this.Controls)
+                    foreach (Control control in this.Controls)
                     {
-                        Label cell = column as Label;
+                        Label label = control as Label;
 
-                        if (cell != null)
+                        if (label != null)
                         {
-                            cell.ForeColor = Color.Black;
+                            label.ForeColor = Color.Black;
                         }
 
-                        Button button = column as Button;
+                        Button button = control as Button;
 
                         if (button != null && button.Name.Contains("pos"))
                         {
