@@ -67,13 +67,13 @@ namespace TicTacToeGame
             themeBtn_Click(null, null);
         }
 
-        private Control GetControlByName(string Name)
+        private Control GetControlByName(string name)
         {
             // Only direct children of the form are searched. The pos1 to pos9 buttons must stay on
             // the form itself, not inside a panel, or the AI lookup returns null.
             foreach (Control control in this.Controls)
             {
-                if (control.Name == Name)
+                if (control.Name == name)
                 {
                     return control;
                 }
