@@ -66,7 +66,7 @@ namespace TicTacToeGame
             this.gtablePictureBox.Size = new System.Drawing.Size(400, 400);
             this.gtablePictureBox.TabIndex = 0;
             this.gtablePictureBox.TabStop = false;
-            this.gtablePictureBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtabelOrstatusOrtitle_MouseClick);
+            this.gtablePictureBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtableOrstatusOrtitle_MouseClick);
             // 
             // titleLbl
             // 
@@ -77,7 +77,7 @@ namespace TicTacToeGame
             this.titleLbl.Size = new System.Drawing.Size(290, 57);
             this.titleLbl.TabIndex = 1;
             this.titleLbl.Text = "Tic Tac Toe";
-            this.titleLbl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtabelOrstatusOrtitle_MouseClick);
+            this.titleLbl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtableOrstatusOrtitle_MouseClick);
             // 
             // letsplayLbl
             // 
@@ -289,7 +289,7 @@ namespace TicTacToeGame
             this.statusLbl.Size = new System.Drawing.Size(0, 118);
             this.statusLbl.TabIndex = 16;
             this.statusLbl.Visible = false;
-            this.statusLbl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtabelOrstatusOrtitle_MouseClick);
+            this.statusLbl.MouseClick += new System.Windows.Forms.MouseEventHandler(this.gtableOrstatusOrtitle_MouseClick);
             // 
             // roundsLbl
             // 

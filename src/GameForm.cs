@@ -633,7 +633,7 @@ namespace TicTacToeGame
             }
         }
 
-        private void gtabelOrstatusOrtitle_MouseClick(object sender, MouseEventArgs e)
+        private void gtableOrstatusOrtitle_MouseClick(object sender, MouseEventArgs e)
         {
             // The board picture, title and status label share this handler. A click on them
             // therefore also advances past a result, since they cover most of the form.
